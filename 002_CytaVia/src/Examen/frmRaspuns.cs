@@ -1,0 +1,23 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace CytaVia.Examen
+{
+    public partial class frmRaspuns : Form
+    {
+        public frmRaspuns()
+        {
+            InitializeComponent();
+        }
+
+        public void LoadForm(string imagePath,string raspCorecte,string gresite,string restTime)
+        {
+            // Replaces the designer background image; a missing path makes FromFile throw before
+            // any label is set.
+            pnlResult.BackgroundImage = System.Drawing.Image.FromFile(imagePath);
+            lblCorectAnswer.Text = raspCorecte;
+            lblWrongAnswer.Text = gresite;
+            lblUseTime.Text = restTime;
+        }
+    }
+}

@@ -1,0 +1,100 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using CytaVia.PrezentareImagini;
+using System.IO;
+
+namespace CytaVia.Legislatie
+{
+    public partial class frmRegGenerale : Form
+    {
+        /// <summary>
+        /// Checked when a slideshow closes: true closes this menu as well, false shows it again.
+        /// </summary>
+        public bool IsClosed { get; set; }
+        public frmRegGenerale()
+        {
+            InitializeComponent();
+        }
+
+        private void btnPrezImaginiClose_MouseHover(object sender, EventArgs e)
+        {
+            btnPrezImaginiClose.Image = Properties.Resources.exit2;
+        }
+
+        private void btnPrezImaginiClose_MouseLeave(object sender, EventArgs e)
+        {
+            btnPrezImaginiClose.Image = Properties.Resources.exit1;
+        }
+
+        private void btnHome_MouseLeave(object sender, EventArgs e)
+        {
+            btnHome.Image = Properties.Resources.home1;
+        }
+
+        private void btnHome_MouseHover(object sender, EventArgs e)
+        {
+            btnHome.Image = Properties.Resources.home2;
+        }
+
+        private void btnHome_Click(object sender, EventArgs e)
+        {
+            // Closes only this menu; the exit button ends the whole application.
+            this.Close();
+        }
+
+        private void btnPrezImaginiClose_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show("Sutenti sigur ca vrei sa iesiti din aplicatie?", "Intrebare",
+                                MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                Application.Exit();
+            }
+        }
+
+        /// <summary>
+        /// Shared by all three rule buttons. The clicked control's Tag ("rgg", "rgc" or "rgd")
+        /// picks the slideshow, so a control without a Tag would throw here.
+        /// </summary>
+        private void btnRegGenerale_Click(object sender, EventArgs e)
+        {
+            var pb = sender as PictureBox;
+            var frm = new frmPrezentareImagini(pb.Tag.ToString(), this);
+            // Hidden before ShowDialog, which blocks until the slideshow closes.
+            this.Visible = false;
+            frm.FormClosed += Frm_FormClosed;
+            frm.ShowDialog();
+        }
+
+        private void Frm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (IsClosed)
+            {
+                this.Close();
+            }
+            else
+            {
+                this.Visible = true;
+            }
+        }
+
+        private void btnMinimize_Click(object sender, EventArgs e)
+        {
+            this.WindowState = FormWindowState.Minimized;
+        }
+
+        private void btnMinimize_MouseHover(object sender, EventArgs e)
+        {
+            // Read from the Imagini folder beside the executable, so a missing file throws on
+            // hover.
+            btnMinimize.Image = Image.FromFile
+                (Path.GetDirectoryName(Application.ExecutablePath) + @"\Imagini\minimize2.png");
+        }
+
+        private void btnMinimize_MouseLeave(object sender, EventArgs e)
+        {
+            btnMinimize.Image = Image.FromFile
+                (Path.GetDirectoryName(Application.ExecutablePath) + @"\Imagini\minimize1.png");
+        }
+    }
+}
