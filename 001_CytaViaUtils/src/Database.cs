@@ -190,7 +190,8 @@ namespace CytaVia.Utils
                 var codeBase = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
                 if (codeBase.Contains("file"))
                 {
-                    codeBase = codeBase.Substring(6, codeBase.Length - 6);
+                    // "file:\C:\x" on Windows, "file:/x" under Mono: both keep their root.
+                    codeBase = codeBase.Substring(5).TrimStart('\\');
                 }
                 // WriteLog builds its file name from m_path, and only this method assigns it.
                 // Every method therefore calls Connection() before any query, so that logged

@@ -31,7 +31,7 @@ namespace CytaVia
         {
             InitializeComponent();
             //initializez variabila path
-            _path = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "\\Imagini\\";
+            _path = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Application.ExecutablePath), "Imagini") + System.IO.Path.DirectorySeparatorChar;
         }
         //toti mouseHover-urile si click-urile
         private void btnExit_Click(object sender, EventArgs e)

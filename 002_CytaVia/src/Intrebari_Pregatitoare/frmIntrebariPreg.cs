@@ -71,6 +71,7 @@ namespace CytaVia.Intrebari_Pregatitoare
         private Label lblB;
         private Panel btnRaspMaiTarziu;
         private Label lblNumeCapitol;
+        private Button btnAfisDetalii;
 
         public string CategoryName { get; set; }
 
@@ -159,9 +160,9 @@ namespace CytaVia.Intrebari_Pregatitoare
                     // Stored picture names are mapped to a .jpg file in the picture folder; if
                     // that file is missing the picture stays hidden.
                     string poza = SelectedQuestion.NumePoza.Replace("sqc", "jpg");
-                    if (File.Exists(m_PathImagini + "\\" + poza))
+                    if (File.Exists(m_PathImagini + poza))
                     {
-                        pbImagineIntrebare.Image = Image.FromFile(m_PathImagini + "\\" + poza);
+                        pbImagineIntrebare.Image = Image.FromFile(m_PathImagini + poza);
                         pbImagineIntrebare.Visible = true;
                     }
                 }
@@ -416,7 +417,8 @@ namespace CytaVia.Intrebari_Pregatitoare
         /// </summary>
         private void btnRaspMaiTarziu_Click(object sender, EventArgs e)
         {
-            Counter++;
+            // After the last question comes the first.
+            Counter = (Counter + 1) % Database.Questions.Count;
             DisplayQuestion();
             SetRaspuns();
         }
@@ -444,9 +446,9 @@ namespace CytaVia.Intrebari_Pregatitoare
             // Populate and DisplayQuestion replace this with Database.Questions[Counter], so the
             // delete calls below use the chapter of the question on screen.
             SelectedQuestion = new Question();
-            // Both folder paths end with a backslash, so file names are appended directly.
-            m_Path = Path.GetDirectoryName(Application.ExecutablePath) + @"\Imagini\Imagini butoane intrebari preg\";
-            m_PathImagini = Path.GetDirectoryName(Application.ExecutablePath) + @"\Imagini\Imagini intrebari pregatitoare\";
+            // Both folder paths end with a separator, so file names are appended directly.
+            m_Path = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "Imagini butoane intrebari preg") + Path.DirectorySeparatorChar;
+            m_PathImagini = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "Imagini intrebari pregatitoare") + Path.DirectorySeparatorChar;
 
             data = new Database();
             SetRaspuns();
@@ -533,6 +535,7 @@ namespace CytaVia.Intrebari_Pregatitoare
             this.lblNumeCapitol = new Label();
             this.btnAnterioara = new Button();
             this.lblRaspuns = new Label();
+            this.btnAfisDetalii = new Button();
             this.tableLayoutPanel1.SuspendLayout();
             this.panel1.SuspendLayout();
             this.tableLayoutPanel2.SuspendLayout();
@@ -582,6 +585,7 @@ namespace CytaVia.Intrebari_Pregatitoare
             this.tableLayoutPanel1.Controls.Add(this.lblNumeCapitol, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.btnAnterioara, 1, 8);
             this.tableLayoutPanel1.Controls.Add(this.lblRaspuns, 5, 11);
+            this.tableLayoutPanel1.Controls.Add(this.btnAfisDetalii, 1, 11);
             this.tableLayoutPanel1.Dock = DockStyle.Fill;
             this.tableLayoutPanel1.Location = new Point(0, 0);
             this.tableLayoutPanel1.Margin = new Padding(4, 3, 4, 3);
@@ -982,6 +986,18 @@ namespace CytaVia.Intrebari_Pregatitoare
             this.lblRaspuns.TabIndex = 30;
             this.lblRaspuns.Text = "label1";
             this.lblRaspuns.Visible = false;
+            // 
+            // btnAfisDetalii
+            // 
+            this.tableLayoutPanel1.SetColumnSpan(this.btnAfisDetalii, 2);
+            this.btnAfisDetalii.Location = new Point(33, 690);
+            this.btnAfisDetalii.Margin = new Padding(3, 8, 3, 3);
+            this.btnAfisDetalii.Name = "btnAfisDetalii";
+            this.btnAfisDetalii.Size = new Size(145, 26);
+            this.btnAfisDetalii.TabIndex = 31;
+            this.btnAfisDetalii.Text = "Explicație";
+            this.btnAfisDetalii.UseVisualStyleBackColor = true;
+            this.btnAfisDetalii.Click += new EventHandler(this.btnAfisDetalii_Click_1);
             // 
             // frmIntrebariPreg
             // 

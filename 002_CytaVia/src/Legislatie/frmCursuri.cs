@@ -91,12 +91,12 @@ namespace CytaVia.Legislatie
         {
             // Read from the Imagini folder beside the executable, not from resources; a missing
             // file throws.
-            this.btnMinimize.Image = Image.FromFile(Path.GetDirectoryName(Application.ExecutablePath) + "\\Imagini\\minimize2.png");
+            this.btnMinimize.Image = Image.FromFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize2.png"));
         }
 
         private void btnMinimize_MouseLeave(object sender, EventArgs e)
         {
-            this.btnMinimize.Image = Image.FromFile(Path.GetDirectoryName(Application.ExecutablePath) + "\\Imagini\\minimize1.png");
+            this.btnMinimize.Image = Image.FromFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize1.png"));
         }
         #endregion
     }

@@ -75,12 +75,12 @@ namespace CytaVia.Legislatie
         {
             // Read from the Imagini folder beside the executable. Image.FromFile throws if the
             // file is missing.
-            btnMinimize.Image = Image.FromFile(Path.GetDirectoryName(Application.ExecutablePath) + @"\Imagini\minimize2.png");
+            btnMinimize.Image = Image.FromFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize2.png"));
         }
 
         private void btnMinimize_MouseLeave(object sender, EventArgs e)
         {
-            btnMinimize.Image = Image.FromFile(Path.GetDirectoryName(Application.ExecutablePath) + @"\Imagini\minimize1.png");
+            btnMinimize.Image = Image.FromFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize1.png"));
         }
 
 

@@ -82,12 +82,12 @@ namespace CytaVia.Legislatie
         {
             // Read from the Imagini folder beside the executable. A missing file makes
             // Image.FromFile throw.
-            btnMinimize.Image = Image.FromFile(Path.GetDirectoryName(Application.ExecutablePath) + @"\Imagini\minimize2.png");
+            btnMinimize.Image = Image.FromFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize2.png"));
         }
 
         private void btnMinimize_MouseLeave(object sender, EventArgs e)
         {
-            btnMinimize.Image = Image.FromFile(Path.GetDirectoryName(Application.ExecutablePath) + @"\Imagini\minimize1.png");
+            btnMinimize.Image = Image.FromFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize1.png"));
         }
     }
 }

@@ -88,13 +88,13 @@ namespace CytaVia.Legislatie
             // Read from the Imagini folder beside the executable, so a missing file throws on
             // hover.
             btnMinimize.Image = Image.FromFile
-                (Path.GetDirectoryName(Application.ExecutablePath) + @"\Imagini\minimize2.png");
+                (Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize2.png"));
         }
 
         private void btnMinimize_MouseLeave(object sender, EventArgs e)
         {
             btnMinimize.Image = Image.FromFile
-                (Path.GetDirectoryName(Application.ExecutablePath) + @"\Imagini\minimize1.png");
+                (Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize1.png"));
         }
     }
 }
