@@ -60,6 +60,9 @@ namespace CytaVia.PrezentareImagini
             if (isClosed != null)
             {
                 isClosed.SetValue(_parinte, true);
+                // Meniul se inchide in Frm_FormClosed, cat ShowDialog il tine inca dezactivat; sub
+                // Mono o forma dezactivata nu se inchide, asa ca il reactivez intai.
+                _parinte.Enabled = true;
             }
             this.Close();
         }
