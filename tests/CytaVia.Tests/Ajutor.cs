@@ -49,7 +49,13 @@ namespace CytaVia.Tests
 
         public static void Click(Control c)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+            Eveniment(c, "OnClick");
+        }
+
+        /// <summary>Raises an event of the control through its On... method (OnClick, OnMouseHover).</summary>
+        public static void Eveniment(Control c, string metoda)
+        {
+            typeof(Control).GetMethod(metoda, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
         }
 
         /// <summary>When a visible form of type T opens, runs the action on it.</summary>

@@ -48,6 +48,20 @@ namespace CytaVia.Tests
         }
 
         [Fact]
+        public void MeniulPrincipal_ImaginileLaTrecereaMouseului()
+        {
+            var meniu = new frmMainForm();
+            var minimize = Ajutor.Camp<PictureBox>(meniu, "btnMinimize");
+            var fundal = meniu.BackgroundImage;
+            var imagine = minimize.Image;
+
+            Ajutor.Eveniment(minimize, "OnMouseHover");
+            Assert.NotSame(imagine, minimize.Image);
+            Ajutor.Eveniment(Ajutor.Camp<PictureBox>(meniu, "btnCursuri"), "OnMouseHover");
+            Assert.NotSame(fundal, meniu.BackgroundImage);
+        }
+
+        [Fact]
         public void MeniulPrincipal_IesireaIntreabaIntai()
         {
             var meniu = new frmMainForm();
