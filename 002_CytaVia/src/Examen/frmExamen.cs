@@ -15,23 +15,23 @@ namespace CytaVia.Examen
     /// </summary>
     public partial class frmExamen : Form
     {
-        protected string m_Path = null;
-        protected string m_PathImagini = "";
+        private string m_Path = null;
+        private string m_PathImagini = "";
         protected Database data;
         protected List<Question> Intrebari;
         // Pozitia in Intrebari a intrebarii afisate.
         protected int Counter = 0;
         // Pozitiile inca fara raspuns, in ordinea in care vor fi afisate.
-        protected List<int> deRaspuns;
+        private List<int> deRaspuns;
         // Raspunsurile date: pozitia si daca a fost corect.
         protected Dictionary<int, bool> raspunsuri = new Dictionary<int, bool>();
 
-        protected bool isA = false;
-        protected bool isB = false;
-        protected bool isC = false;
+        private bool isA = false;
+        private bool isB = false;
+        private bool isC = false;
 
-        protected int corecte = 0;
-        protected int gresite = 0;
+        private int corecte = 0;
+        private int gresite = 0;
 
         private string _categoryAuto;
         // Admis cu cel putin 22 corecte din 26 (C, D) sau 9 din 11 (E).
@@ -242,7 +242,7 @@ namespace CytaVia.Examen
         /// <summary>
         /// Clears the chosen letters and restores the active button pictures.
         /// </summary>
-        protected void SetRaspuns()
+        private void SetRaspuns()
         {
             isA = false;
             isB = false;
