@@ -30,15 +30,14 @@ namespace CytaVia.Utils
             try
             {
                 Questions = new List<Question>();
-                if (Category == null)
+                if (Category == null || Category.Name != categoryName)
                 {
                     Category = GetCategory(categoryName);
                 }
 
                 Question question;
-                // Category is static and is only looked up on the first call. Later calls reuse it
-                // whatever categoryName they pass, until something else assigns Category.
-                // GetCategory assigns it too.
+                // Category is static and is looked up again whenever categoryName differs from the
+                // one it holds. GetCategory assigns it too.
                 string sql = string.Format("SELECT * FROM intrebari WHERE id_categ = {0} AND categ_auto like @categoryAuto ORDER BY id", Category.ID);
                 Connection();
                 command = new SqlCeCommand(sql);
@@ -369,9 +368,9 @@ namespace CytaVia.Utils
                 // towing questions. That topic must then contain at least 11 questions.
                 if (categoryAuto.ToLower().Contains("e"))
                 {
+                    Random myIntCategory = new Random();
                     for (var i = 0; i < 11; i++)
                     {
-                        Random myIntCategory = new Random();
                         int numberCategory = myIntCategory.Next(0, Remorcarea.Count);
                         RandomQuestions.Add(Remorcarea[numberCategory]);
                         // Each drawn question is removed from its list, so it cannot be drawn

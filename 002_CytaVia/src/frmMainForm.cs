@@ -61,6 +61,7 @@ namespace CytaVia
             frm.FormClosed += new FormClosedEventHandler(Frm_FormClosed);
             //deschid frmLegislatie
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
@@ -82,6 +83,7 @@ namespace CytaVia
             frm.FormClosed += new FormClosedEventHandler(Frm_FormClosed);
             //deschid frmCursuri
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnMijloaceSem_Click(object sender, EventArgs e)
@@ -94,6 +96,7 @@ namespace CytaVia
             frm.FormClosed += new FormClosedEventHandler(Frm_FormClosed);
             //deschid frmMijSemnalizare
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnReguliGenerale_Click(object sender, EventArgs e)
@@ -106,6 +109,7 @@ namespace CytaVia
             frm.FormClosed += new FormClosedEventHandler(Frm_FormClosed);
             //deschid frmRegGenerale
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnPrezBord_Click(object sender, EventArgs e)
@@ -118,6 +122,7 @@ namespace CytaVia
             frm.FormClosed += new FormClosedEventHandler(Frm_FormClosed);
             //deschid frmPrezBord
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
@@ -133,6 +138,7 @@ namespace CytaVia
             frm.FormClosed += new FormClosedEventHandler(Frm_FormClosed);
             //deschid frmPrezentareImagini
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnExaminare_Click(object sender, EventArgs e)
@@ -145,6 +151,7 @@ namespace CytaVia
             frm.FormClosed += new FormClosedEventHandler(Frm_FormClosed);
             //deschid frmExaminare
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnIntrebariPregatitoare_Click(object sender, EventArgs e)
@@ -157,6 +164,7 @@ namespace CytaVia
             frm.FormClosed += new FormClosedEventHandler(Frm_FormClosed);
             //deschid frmIntrPreg
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnExit_MouseHover(object sender, EventArgs e)
@@ -243,12 +251,16 @@ namespace CytaVia
         {
             // Unlike the other buttons, these images are read from the Imagini folder beside the
             // executable on every hover. A missing file throws.
+            Image vechi = btnMinimize.Image;
             btnMinimize.Image = Image.FromFile(_path + "minimize2.png");
+            vechi.Dispose();
         }
 
         private void btnMinimize_MouseLeave(object sender, EventArgs e)
         {
+            Image vechi = btnMinimize.Image;
             btnMinimize.Image = Image.FromFile(_path + "minimize1.png");
+            vechi.Dispose();
         }
 
         protected override void Dispose(bool disposing)

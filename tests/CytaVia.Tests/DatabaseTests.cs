@@ -18,7 +18,7 @@ namespace CytaVia.Tests
         }
 
         [Fact]
-        public void GetQuestions_CitesteCapitolulPentruCategorie_SiPastreazaCapitolulPanaLaResetare()
+        public void GetQuestions_CitesteCapitolulPentruCategorie_SiSchimbaCapitolulDupaNume()
         {
             Assert.True(data.GetQuestions("Semnale luminoase", "_c_"));
             Assert.Equal(new[] { 4, 5 }, Database.Questions.Select(x => x.ID));
@@ -28,9 +28,10 @@ namespace CytaVia.Tests
             Assert.StartsWith("Galbenul", q.DescriereRaspuns);
             Assert.Equal("", Database.Questions[1].NumePoza);
 
-            // Capitolul ramane cel citit prima data, oricare ar fi numele dat.
+            // Un alt nume, fara resetare, citeste alt capitol.
             data.GetQuestions("Depasirea", "_c_");
-            Assert.Equal(2, Database.Category.ID);
+            Assert.Equal(9, Database.Category.ID);
+            Assert.Equal(new[] { 19, 20, 21 }, Database.Questions.Select(x => x.ID));
 
             Database.Category = null;
             data.GetQuestions("Remorcarea", "_e_");

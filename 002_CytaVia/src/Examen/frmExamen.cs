@@ -186,6 +186,7 @@ namespace CytaVia.Examen
             frmRaspuns frm = new frmRaspuns();
             frm.LoadForm(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", poza), corecte.ToString(), gresite.ToString(), TimpRamas());
             frm.ShowDialog();
+            frm.Dispose();
             btnExit_Click(this, EventArgs.Empty);
         }
 

@@ -17,6 +17,11 @@ namespace CytaVia.Examen
             {
                 components.Dispose( );
             }
+            if ( disposing )
+            {
+                // Imaginea incarcata de LoadForm tine fisierul deschis pana este eliberata.
+                pnlResult.BackgroundImage.Dispose( );
+            }
             base.Dispose( disposing );
         }
 

@@ -12,9 +12,11 @@ namespace CytaVia.Examen
 
         public void LoadForm(string imagePath,string raspCorecte,string gresite,string restTime)
         {
-            // Replaces the designer background image; a missing path makes FromFile throw before
-            // any label is set.
+            // Replaces the designer background image, which is then disposed; a missing path makes
+            // FromFile throw before any label is set.
+            Image vechi = pnlResult.BackgroundImage;
             pnlResult.BackgroundImage = System.Drawing.Image.FromFile(imagePath);
+            vechi.Dispose();
             lblCorectAnswer.Text = raspCorecte;
             lblWrongAnswer.Text = gresite;
             lblUseTime.Text = restTime;

@@ -417,10 +417,11 @@ namespace CytaVia.Intrebari_Pregatitoare
         /// </summary>
         private void btnRaspMaiTarziu_Click(object sender, EventArgs e)
         {
-            // After the last question comes the first.
+            // After the last question comes the first. SetRaspuns runs first, so a question
+            // answered earlier is shown locked by DisplayQuestion.
             Counter = (Counter + 1) % Database.Questions.Count;
-            DisplayQuestion();
             SetRaspuns();
+            DisplayQuestion();
         }
 
         private void btnAnterioara_Click(object sender, EventArgs e)
@@ -488,6 +489,7 @@ namespace CytaVia.Intrebari_Pregatitoare
             // when it was displayed.
             f.LoadForm(SelectedQuestion.RaspunsCorect.Replace('_', ' ').ToUpper(), SelectedQuestion.DescriereRaspuns, m_raspunsDat);
             f.ShowDialog();
+            f.Dispose();
         }
 
         protected override void Dispose(bool disposing)

@@ -32,6 +32,7 @@ namespace CytaVia.Intrebari_Pregatitoare
             frmIntrebariPreg frm = new frmIntrebariPreg(_categoryAuto);
             frm.CategoryName = capitol.Name;
             frm.ShowDialog();
+            frm.Dispose();
             this.Close();
         }
     }

@@ -68,6 +68,7 @@ namespace CytaVia.Legislatie
             // Subscribed before ShowDialog, which blocks until the viewer closes.
             frm.FormClosed += Frm_FormClosed;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void Frm_FormClosed(object sender, FormClosedEventArgs e)
@@ -91,12 +92,16 @@ namespace CytaVia.Legislatie
         {
             // Read from the Imagini folder beside the executable, not from resources; a missing
             // file throws.
+            Image vechi = this.btnMinimize.Image;
             this.btnMinimize.Image = Image.FromFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize2.png"));
+            vechi.Dispose();
         }
 
         private void btnMinimize_MouseLeave(object sender, EventArgs e)
         {
+            Image vechi = this.btnMinimize.Image;
             this.btnMinimize.Image = Image.FromFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize1.png"));
+            vechi.Dispose();
         }
         #endregion
     }

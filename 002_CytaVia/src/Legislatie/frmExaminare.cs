@@ -63,11 +63,13 @@ namespace CytaVia.Legislatie
                 var frm = new frmExamen( btn.Tag.ToString() );
                 // Modal, and this menu stays visible behind it.
                 frm.ShowDialog( );
+                frm.Dispose( );
             }
             else if( this.rbInvatare.Checked )
             {
                 var frm = new frmModInvatare( btn.Tag.ToString() );
                 frm.ShowDialog( );
+                frm.Dispose( );
             }
         }
 
@@ -80,12 +82,16 @@ namespace CytaVia.Legislatie
         {
             // Read from the Imagini folder beside the executable, not from resources; a missing
             // file throws.
+            Image vechi = this.btnMinimize.Image;
             this.btnMinimize.Image = Image.FromFile( Path.Combine(Path.GetDirectoryName( Application.ExecutablePath ), "Imagini", "minimize2.png") );
+            vechi.Dispose( );
         }
 
         private void btnMinimize_MouseLeave( object sender , EventArgs e )
         {
+            Image vechi = this.btnMinimize.Image;
             this.btnMinimize.Image = Image.FromFile( Path.Combine(Path.GetDirectoryName( Application.ExecutablePath ), "Imagini", "minimize1.png") );
+            vechi.Dispose( );
         }
 
         /// <summary>

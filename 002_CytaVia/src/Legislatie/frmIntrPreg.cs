@@ -58,11 +58,13 @@ namespace CytaVia.Legislatie
                 frm.CategoryName = "Remorcarea";
                 // Modal, so this menu stays open behind it and resumes when the dialog closes.
                 frm.ShowDialog();
+                frm.Dispose();
             }
             else
             {
                 frmPopupIntrebari frm = new frmPopupIntrebari(pb.Tag.ToString());
                 frm.ShowDialog();
+                frm.Dispose();
             }
         }
 
@@ -75,12 +77,16 @@ namespace CytaVia.Legislatie
         {
             // Read from the Imagini folder beside the executable. Image.FromFile throws if the
             // file is missing.
+            Image vechi = btnMinimize.Image;
             btnMinimize.Image = Image.FromFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize2.png"));
+            vechi.Dispose();
         }
 
         private void btnMinimize_MouseLeave(object sender, EventArgs e)
         {
+            Image vechi = btnMinimize.Image;
             btnMinimize.Image = Image.FromFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize1.png"));
+            vechi.Dispose();
         }
 
 

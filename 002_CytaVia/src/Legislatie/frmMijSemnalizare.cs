@@ -63,6 +63,7 @@ namespace CytaVia.Legislatie
             // closed.
             frm.FormClosed += Frm_FormClosed;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         void Frm_FormClosed(object sender, FormClosedEventArgs e)
@@ -82,12 +83,16 @@ namespace CytaVia.Legislatie
         {
             // Loaded from Imagini next to the executable; the file must exist or Image.FromFile
             // throws.
+            Image vechi = btnMinimize.Image;
             btnMinimize.Image = Image.FromFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize2.png"));
+            vechi.Dispose();
         }
 
         private void btnMinimize_MouseLeave(object sender, EventArgs e)
         {
+            Image vechi = btnMinimize.Image;
             btnMinimize.Image = Image.FromFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize1.png"));
+            vechi.Dispose();
         }
     }
 }

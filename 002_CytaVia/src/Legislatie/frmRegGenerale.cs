@@ -64,6 +64,7 @@ namespace CytaVia.Legislatie
             this.Visible = false;
             frm.FormClosed += Frm_FormClosed;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void Frm_FormClosed(object sender, FormClosedEventArgs e)
@@ -87,14 +88,18 @@ namespace CytaVia.Legislatie
         {
             // Read from the Imagini folder beside the executable, so a missing file throws on
             // hover.
+            Image vechi = btnMinimize.Image;
             btnMinimize.Image = Image.FromFile
                 (Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize2.png"));
+            vechi.Dispose();
         }
 
         private void btnMinimize_MouseLeave(object sender, EventArgs e)
         {
+            Image vechi = btnMinimize.Image;
             btnMinimize.Image = Image.FromFile
                 (Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize1.png"));
+            vechi.Dispose();
         }
     }
 }

@@ -102,12 +102,16 @@ namespace CytaVia.PrezentareImagini
 
         private void btnMinimize_MouseHover(object sender, EventArgs e)
         {
+            Image vechi = btnMinimize.Image;
             btnMinimize.Image = Image.FromFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize2.png"));
+            vechi.Dispose();
         }
 
         private void btnMinimize_MouseLeave(object sender, EventArgs e)
         {
+            Image vechi = btnMinimize.Image;
             btnMinimize.Image = Image.FromFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Imagini", "minimize1.png"));
+            vechi.Dispose();
         }
     }
 }
