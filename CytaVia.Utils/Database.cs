@@ -160,7 +160,7 @@ namespace CytaVia.Utils
                 command.Connection = connection;
                 // A null name is sent as an empty string, because a null parameter value would not
                 // bind.
-                command.Parameters.AddWithValue("@nume", (object)categoryName ?? "");
+                command.Parameters.AddWithValue("@nume", categoryName ?? "");
                 reader = command.ExecuteReader();
                 while (reader.Read())
                 {
@@ -197,7 +197,6 @@ namespace CytaVia.Utils
                 // errors land in the application folder.
                 m_path = codeBase;
                 SqlConnection = "Data Source = " + codeBase + "\\DataBase\\LexRut_CD.sdf;Password=YOUR_DB_PASSWORD;";
-                SqlCeEngine eng = new SqlCeEngine(SqlConnection);
 
                 connection = new SqlCeConnection(SqlConnection);
                 connection.Open();
@@ -238,7 +237,7 @@ namespace CytaVia.Utils
                 command.Connection = connection;
                 // A null answer is stored as an empty string. GetHistory turns only a real NULL
                 // back into null.
-                command.Parameters.AddWithValue("@raspuns_dat", (object)history.Raspuns_Dat ?? "");
+                command.Parameters.AddWithValue("@raspuns_dat", history.Raspuns_Dat ?? "");
                 command.ExecuteNonQuery();
                 connection.Close();
             }
@@ -286,7 +285,7 @@ namespace CytaVia.Utils
 
         #endregion
 
-        #region XamlConverter
+        #region GetAllQuestions
         public List<Question> GetAllQuestions(string categoryAuto)
         {
             List<Question> list = new List<Question>();
@@ -362,20 +361,20 @@ namespace CytaVia.Utils
                 var masuriDePrimAjutor = questions.Where(x => x.NumeCategorie == "Masuri de prim ajutor").ToList();
                 var sanctiuniSiInfractiuni = questions.Where(x => x.NumeCategorie == "Sanctiuni si infractiuni").ToList();
                 var reguliProfesionale = questions.Where(x => x.NumeCategorie == "Reguli profesionale").ToList();
-                var Remorcarea = questions.Where(x => x.NumeCategorie == "Remorcarea").ToList();
+                var remorcarea = questions.Where(x => x.NumeCategorie == "Remorcarea").ToList();
 
                 // Any class text containing "e" (for example "CE") gets an exam made only of
                 // towing questions. That topic must then contain at least 11 questions.
                 if (categoryAuto.ToLower().Contains("e"))
                 {
-                    Random myIntCategory = new Random();
+                    Random random = new Random();
                     for (var i = 0; i < 11; i++)
                     {
-                        int numberCategory = myIntCategory.Next(0, Remorcarea.Count);
-                        RandomQuestions.Add(Remorcarea[numberCategory]);
+                        int index = random.Next(0, remorcarea.Count);
+                        RandomQuestions.Add(remorcarea[index]);
                         // Each drawn question is removed from its list, so it cannot be drawn
                         // twice in the same exam.
-                        Remorcarea.RemoveAt(numberCategory);
+                        remorcarea.RemoveAt(index);
                     }
                 }
                 else
@@ -383,124 +382,124 @@ namespace CytaVia.Utils
                     // Every other class gets a fixed quota per topic, 26 questions in all. Two
                     // each come from signs, priority, overtaking, driver obligations, mechanics
                     // and sanctions, and one from each remaining topic.
-                    Random myIntCategory = new Random();
-                    int numberCategory = myIntCategory.Next(0, indicatoareSiMarcajeRutiere.Count);
-                    RandomQuestions.Add(indicatoareSiMarcajeRutiere[numberCategory]);
-                    indicatoareSiMarcajeRutiere.RemoveAt(numberCategory);
+                    Random random = new Random();
+                    int index = random.Next(0, indicatoareSiMarcajeRutiere.Count);
+                    RandomQuestions.Add(indicatoareSiMarcajeRutiere[index]);
+                    indicatoareSiMarcajeRutiere.RemoveAt(index);
 
                     // This is a second draw from the same topic. The topic needs at least two
                     // questions, or the draw throws.
-                    numberCategory = myIntCategory.Next(0, indicatoareSiMarcajeRutiere.Count);
-                    RandomQuestions.Add(indicatoareSiMarcajeRutiere[numberCategory]);
-                    indicatoareSiMarcajeRutiere.RemoveAt(numberCategory);
+                    index = random.Next(0, indicatoareSiMarcajeRutiere.Count);
+                    RandomQuestions.Add(indicatoareSiMarcajeRutiere[index]);
+                    indicatoareSiMarcajeRutiere.RemoveAt(index);
 
-                    numberCategory = myIntCategory.Next(0, semnaleLuminoase.Count);
-                    RandomQuestions.Add(semnaleLuminoase[numberCategory]);
-                    semnaleLuminoase.RemoveAt(numberCategory);
+                    index = random.Next(0, semnaleLuminoase.Count);
+                    RandomQuestions.Add(semnaleLuminoase[index]);
+                    semnaleLuminoase.RemoveAt(index);
 
-                    numberCategory = myIntCategory.Next(0, semnalePolitist.Count);
-                    RandomQuestions.Add(semnalePolitist[numberCategory]);
-                    semnalePolitist.RemoveAt(numberCategory);
+                    index = random.Next(0, semnalePolitist.Count);
+                    RandomQuestions.Add(semnalePolitist[index]);
+                    semnalePolitist.RemoveAt(index);
 
-                    numberCategory = myIntCategory.Next(0, semnaleVehicule.Count);
-                    RandomQuestions.Add(semnaleVehicule[numberCategory]);
-                    semnaleVehicule.RemoveAt(numberCategory);
+                    index = random.Next(0, semnaleVehicule.Count);
+                    RandomQuestions.Add(semnaleVehicule[index]);
+                    semnaleVehicule.RemoveAt(index);
 
-                    numberCategory = myIntCategory.Next(0, intoarcere.Count);
-                    RandomQuestions.Add(intoarcere[numberCategory]);
-                    intoarcere.RemoveAt(numberCategory);
+                    index = random.Next(0, intoarcere.Count);
+                    RandomQuestions.Add(intoarcere[index]);
+                    intoarcere.RemoveAt(index);
 
-                    numberCategory = myIntCategory.Next(0, pozitieInTimpulMersului.Count);
-                    RandomQuestions.Add(pozitieInTimpulMersului[numberCategory]);
-                    pozitieInTimpulMersului.RemoveAt(numberCategory);
+                    index = random.Next(0, pozitieInTimpulMersului.Count);
+                    RandomQuestions.Add(pozitieInTimpulMersului[index]);
+                    pozitieInTimpulMersului.RemoveAt(index);
 
-                    numberCategory = myIntCategory.Next(0, prioritateTrecere.Count);
-                    RandomQuestions.Add(prioritateTrecere[numberCategory]);
-                    prioritateTrecere.RemoveAt(numberCategory);
+                    index = random.Next(0, prioritateTrecere.Count);
+                    RandomQuestions.Add(prioritateTrecere[index]);
+                    prioritateTrecere.RemoveAt(index);
 
                     // Priority is drawn twice, the same as signs.
-                    numberCategory = myIntCategory.Next(0, prioritateTrecere.Count);
-                    RandomQuestions.Add(prioritateTrecere[numberCategory]);
-                    prioritateTrecere.RemoveAt(numberCategory);
+                    index = random.Next(0, prioritateTrecere.Count);
+                    RandomQuestions.Add(prioritateTrecere[index]);
+                    prioritateTrecere.RemoveAt(index);
 
-                    numberCategory = myIntCategory.Next(0, vitezaSiDistanta.Count);
-                    RandomQuestions.Add(vitezaSiDistanta[numberCategory]);
-                    vitezaSiDistanta.RemoveAt(numberCategory);
+                    index = random.Next(0, vitezaSiDistanta.Count);
+                    RandomQuestions.Add(vitezaSiDistanta[index]);
+                    vitezaSiDistanta.RemoveAt(index);
 
-                    numberCategory = myIntCategory.Next(0, depasireVehicol.Count);
-                    RandomQuestions.Add(depasireVehicol[numberCategory]);
-                    depasireVehicol.RemoveAt(numberCategory);
+                    index = random.Next(0, depasireVehicol.Count);
+                    RandomQuestions.Add(depasireVehicol[index]);
+                    depasireVehicol.RemoveAt(index);
 
                     // Overtaking is drawn twice.
-                    numberCategory = myIntCategory.Next(0, depasireVehicol.Count);
-                    RandomQuestions.Add(depasireVehicol[numberCategory]);
-                    depasireVehicol.RemoveAt(numberCategory);
+                    index = random.Next(0, depasireVehicol.Count);
+                    RandomQuestions.Add(depasireVehicol[index]);
+                    depasireVehicol.RemoveAt(index);
 
-                    numberCategory = myIntCategory.Next(0, oprireSiParcare.Count);
-                    RandomQuestions.Add(oprireSiParcare[numberCategory]);
-                    oprireSiParcare.RemoveAt(numberCategory);
+                    index = random.Next(0, oprireSiParcare.Count);
+                    RandomQuestions.Add(oprireSiParcare[index]);
+                    oprireSiParcare.RemoveAt(index);
 
-                    numberCategory = myIntCategory.Next(0, trecereNivelCuCaleaFerata.Count);
-                    RandomQuestions.Add(trecereNivelCuCaleaFerata[numberCategory]);
-                    trecereNivelCuCaleaFerata.RemoveAt(numberCategory);
+                    index = random.Next(0, trecereNivelCuCaleaFerata.Count);
+                    RandomQuestions.Add(trecereNivelCuCaleaFerata[index]);
+                    trecereNivelCuCaleaFerata.RemoveAt(index);
 
-                    numberCategory = myIntCategory.Next(0, autostrazi.Count);
-                    RandomQuestions.Add(autostrazi[numberCategory]);
-                    autostrazi.RemoveAt(numberCategory);
+                    index = random.Next(0, autostrazi.Count);
+                    RandomQuestions.Add(autostrazi[index]);
+                    autostrazi.RemoveAt(index);
 
-                    numberCategory = myIntCategory.Next(0, obligatiiConducatori.Count);
-                    RandomQuestions.Add(obligatiiConducatori[numberCategory]);
-                    obligatiiConducatori.RemoveAt(numberCategory);
+                    index = random.Next(0, obligatiiConducatori.Count);
+                    RandomQuestions.Add(obligatiiConducatori[index]);
+                    obligatiiConducatori.RemoveAt(index);
 
                     // Driver obligations are drawn twice.
-                    numberCategory = myIntCategory.Next(0, obligatiiConducatori.Count);
-                    RandomQuestions.Add(obligatiiConducatori[numberCategory]);
-                    obligatiiConducatori.RemoveAt(numberCategory);
+                    index = random.Next(0, obligatiiConducatori.Count);
+                    RandomQuestions.Add(obligatiiConducatori[index]);
+                    obligatiiConducatori.RemoveAt(index);
 
-                    numberCategory = myIntCategory.Next(0, conduitaPreventiva.Count);
-                    RandomQuestions.Add(conduitaPreventiva[numberCategory]);
-                    conduitaPreventiva.RemoveAt(numberCategory);
+                    index = random.Next(0, conduitaPreventiva.Count);
+                    RandomQuestions.Add(conduitaPreventiva[index]);
+                    conduitaPreventiva.RemoveAt(index);
 
 
-                    numberCategory = myIntCategory.Next(0, conducereEcologica.Count);
-                    RandomQuestions.Add(conducereEcologica[numberCategory]);
-                    conducereEcologica.RemoveAt(numberCategory);
+                    index = random.Next(0, conducereEcologica.Count);
+                    RandomQuestions.Add(conducereEcologica[index]);
+                    conducereEcologica.RemoveAt(index);
 
-                    numberCategory = myIntCategory.Next(0, notiuniDeMecanica.Count);
-                    RandomQuestions.Add(notiuniDeMecanica[numberCategory]);
-                    notiuniDeMecanica.RemoveAt(numberCategory);
+                    index = random.Next(0, notiuniDeMecanica.Count);
+                    RandomQuestions.Add(notiuniDeMecanica[index]);
+                    notiuniDeMecanica.RemoveAt(index);
 
                     // Mechanics is drawn twice.
-                    numberCategory = myIntCategory.Next(0, notiuniDeMecanica.Count);
-                    RandomQuestions.Add(notiuniDeMecanica[numberCategory]);
-                    notiuniDeMecanica.RemoveAt(numberCategory);
+                    index = random.Next(0, notiuniDeMecanica.Count);
+                    RandomQuestions.Add(notiuniDeMecanica[index]);
+                    notiuniDeMecanica.RemoveAt(index);
 
 
-                    numberCategory = myIntCategory.Next(0, masuriDePrimAjutor.Count);
-                    RandomQuestions.Add(masuriDePrimAjutor[numberCategory]);
-                    masuriDePrimAjutor.RemoveAt(numberCategory);
+                    index = random.Next(0, masuriDePrimAjutor.Count);
+                    RandomQuestions.Add(masuriDePrimAjutor[index]);
+                    masuriDePrimAjutor.RemoveAt(index);
 
 
-                    numberCategory = myIntCategory.Next(0, sanctiuniSiInfractiuni.Count);
-                    RandomQuestions.Add(sanctiuniSiInfractiuni[numberCategory]);
-                    sanctiuniSiInfractiuni.RemoveAt(numberCategory);
+                    index = random.Next(0, sanctiuniSiInfractiuni.Count);
+                    RandomQuestions.Add(sanctiuniSiInfractiuni[index]);
+                    sanctiuniSiInfractiuni.RemoveAt(index);
 
                     // Sanctions are drawn twice.
-                    numberCategory = myIntCategory.Next(0, sanctiuniSiInfractiuni.Count);
-                    RandomQuestions.Add(sanctiuniSiInfractiuni[numberCategory]);
-                    sanctiuniSiInfractiuni.RemoveAt(numberCategory);
+                    index = random.Next(0, sanctiuniSiInfractiuni.Count);
+                    RandomQuestions.Add(sanctiuniSiInfractiuni[index]);
+                    sanctiuniSiInfractiuni.RemoveAt(index);
 
 
-                    numberCategory = myIntCategory.Next(0, reguliProfesionale.Count);
-                    RandomQuestions.Add(reguliProfesionale[numberCategory]);
-                    reguliProfesionale.RemoveAt(numberCategory);
+                    index = random.Next(0, reguliProfesionale.Count);
+                    RandomQuestions.Add(reguliProfesionale[index]);
+                    reguliProfesionale.RemoveAt(index);
 
 
                     // The towing question is the last one, so the exam order follows this sequence
                     // of topics.
-                    numberCategory = myIntCategory.Next(0, Remorcarea.Count);
-                    RandomQuestions.Add(Remorcarea[numberCategory]);
-                    Remorcarea.RemoveAt(numberCategory);
+                    index = random.Next(0, remorcarea.Count);
+                    RandomQuestions.Add(remorcarea[index]);
+                    remorcarea.RemoveAt(index);
 
                 }
 
@@ -559,7 +558,7 @@ namespace CytaVia.Utils
 
         #endregion
 
-        #region Statistitici
+        #region Statistici
 
         #region InsertStatistici
         public bool InsertStatistici(Statistici statistici, bool isIntrebari)
@@ -619,7 +618,7 @@ namespace CytaVia.Utils
         /// <summary>
         /// Removes every statistics row for this category, whatever its mode flags are.
         /// </summary>
-        public void DeleteStatisticiByIdCateggory(int idCategory)
+        public void DeleteStatisticiByIdCategory(int idCategory)
         {
             try
             {
@@ -638,7 +637,7 @@ namespace CytaVia.Utils
         }
         #endregion
 
-        #region GetStatisitici
+        #region GetStatistici
 
         public Statistici GetStatistici(int idCategorie, bool isChestionar)
         {

@@ -8,13 +8,6 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.SqlServerCe
 {
-    public class SqlCeEngine
-    {
-        public SqlCeEngine(string connectionString)
-        {
-        }
-    }
-
     public class SqlCeConnection
     {
         internal readonly SqliteConnection Inner;

@@ -466,7 +466,7 @@ namespace CytaVia.Intrebari_Pregatitoare
                 {
                     data.DeleteHistory(SelectedQuestion.Id_Categorie);
                     data.DeleteSetari(SelectedQuestion.Id_Categorie);
-                    data.DeleteStatisticiByIdCateggory(SelectedQuestion.Id_Categorie);
+                    data.DeleteStatisticiByIdCategory(SelectedQuestion.Id_Categorie);
                     // DisplayQuestion runs after the deletes, so it re-reads an empty history and
                     // shows question 1 unlocked; the counters are reset separately because it does
                     // not touch them.

@@ -77,7 +77,7 @@ namespace CytaVia.Tests
         [Fact]
         public void Statistici_CapitolulSiCeleDouaModuriIsiGasescRandul()
         {
-            data.DeleteStatisticiByIdCateggory(11);
+            data.DeleteStatisticiByIdCategory(11);
             data.InsertStatistici(new Statistici { IdCategorie = 11, NumarCorecte = 1, NumarGresite = 2 }, true);
             data.InsertStatistici(new Statistici { IdCategorie = 11, NumarCorecte = 3, NumarGresite = 4 }, true);
             data.InsertStatistici(new Statistici { NumarCorecte = 5, NumarGresite = 6, isChestionar = true }, false);
@@ -94,7 +94,7 @@ namespace CytaVia.Tests
             Assert.True(invatare.isModInvatare);
             Assert.Equal(1, data.GetAllStatistics().Count(x => x.IdCategorie == 11));
 
-            data.DeleteStatisticiByIdCateggory(11);
+            data.DeleteStatisticiByIdCategory(11);
             Assert.Equal(0, data.GetStatistici(11, false).NumarCorecte);
         }
 

@@ -38,7 +38,7 @@ namespace CytaVia.Tests
         {
             data.DeleteHistory(capitol);
             data.DeleteSetari(capitol);
-            data.DeleteStatisticiByIdCateggory(capitol);
+            data.DeleteStatisticiByIdCategory(capitol);
         }
 
         private static void Raspunde(Form f, params string[] butoane)
