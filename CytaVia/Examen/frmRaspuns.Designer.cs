@@ -10,7 +10,7 @@ namespace CytaVia.Examen
         /// <summary>
         /// Se curata toate resursele utilizate.
         /// </summary>
-        /// <param name="disposing">adevarat daca resursele gestionate trebuie eliminate; □ fals in caz contrar.</param>
+        /// <param name="disposing">adevarat daca resursele gestionate trebuie eliminate; fals in caz contrar.</param>
         protected override void Dispose( bool disposing )
         {
             if ( disposing && ( components != null ) )

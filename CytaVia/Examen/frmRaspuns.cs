@@ -15,7 +15,7 @@ namespace CytaVia.Examen
             // Replaces the designer background image, which is then disposed; a missing path makes
             // FromFile throw before any label is set.
             Image vechi = pnlResult.BackgroundImage;
-            pnlResult.BackgroundImage = System.Drawing.Image.FromFile(imagePath);
+            pnlResult.BackgroundImage = Image.FromFile(imagePath);
             vechi.Dispose();
             lblCorectAnswer.Text = raspCorecte;
             lblWrongAnswer.Text = gresite;

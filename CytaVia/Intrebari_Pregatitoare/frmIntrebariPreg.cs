@@ -175,7 +175,6 @@ namespace CytaVia.Intrebari_Pregatitoare
 
                 // History is re-read on every display so a question answered earlier shows as
                 // locked when the learner returns to it.
-                histories = new List<History>();
                 histories = data.GetHistory(SelectedQuestion.Id_Categorie);
 
                 History h = histories.FirstOrDefault(x => (x.Id_Categorie == SelectedQuestion.Id_Categorie) && (x.Id_Intrebare == SelectedQuestion.ID));
