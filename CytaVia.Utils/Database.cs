@@ -10,7 +10,7 @@ namespace CytaVia.Utils
     public class Database
     {
         private SqlCeDataReader reader = null;
-        public string SqlConnection = null;
+        public string ConnectionString = null;
         public string m_path = null;
         private SqlCeCommand command;
         private SqlCeConnection connection = null;
@@ -196,9 +196,9 @@ namespace CytaVia.Utils
                 // Every method therefore calls Connection() before any query, so that logged
                 // errors land in the application folder.
                 m_path = codeBase;
-                SqlConnection = "Data Source = " + codeBase + "\\DataBase\\LexRut_CD.sdf;Password=YOUR_DB_PASSWORD;";
+                ConnectionString = "Data Source = " + codeBase + "\\DataBase\\LexRut_CD.sdf;Password=YOUR_DB_PASSWORD;";
 
-                connection = new SqlCeConnection(SqlConnection);
+                connection = new SqlCeConnection(ConnectionString);
                 connection.Open();
             }
             catch (Exception ex)

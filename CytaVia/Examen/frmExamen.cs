@@ -93,7 +93,7 @@ namespace CytaVia.Examen
                     pbImagineIntrebare.Visible = true;
                 }
             }
-            Disable(true);
+            Enable(true);
             SetRaspuns();
         }
 
@@ -276,7 +276,7 @@ namespace CytaVia.Examen
         /// <summary>
         /// true unlocks the answer controls; the result label shows only while they are locked.
         /// </summary>
-        protected void Disable(bool isEnable)
+        protected void Enable(bool isEnable)
         {
             btnA.Enabled = isEnable;
             btnB.Enabled = isEnable;

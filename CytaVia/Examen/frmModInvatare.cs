@@ -62,7 +62,7 @@ namespace CytaVia.Examen
 
         private void AfiseazaRaspunsCorect(bool corect)
         {
-            Disable(false);
+            Enable(false);
             SetGrayButton();
             lblRaspuns.Text = string.Format("Raspunsul corect la aceasta intrebare este: {0}", Intrebari[Counter].RaspunsCorect.Replace('_', ' ').ToUpper());
             lblRaspuns.ForeColor = corect ? Color.Green : Color.Red;

@@ -182,12 +182,12 @@ namespace CytaVia.Intrebari_Pregatitoare
                 // Starts from the unanswered state (choices cleared, result label hidden), then
                 // locks it below if a saved answer exists.
                 tableLayoutPanel1.Enabled = true;
-                Disable(true);
+                Enable(true);
                 SetRaspuns();
                 m_raspunsDat = "";
                 if (h != null && (h.Id_Categorie == SelectedQuestion.Id_Categorie) && (h.Id_Intrebare == SelectedQuestion.ID))
                 {
-                    Disable(false);
+                    Enable(false);
                     SetGrayButton();
                     // Kept for the explanation dialog.
                     m_raspunsDat = h.Raspuns_Dat;
@@ -269,7 +269,7 @@ namespace CytaVia.Intrebari_Pregatitoare
         /// true unlocks the answer controls; the result label is visible only while they are
         /// locked.
         /// </summary>
-        private void Disable(bool isEnable)
+        private void Enable(bool isEnable)
         {
             btnA.Enabled = isEnable;
             btnB.Enabled = isEnable;
@@ -402,7 +402,7 @@ namespace CytaVia.Intrebari_Pregatitoare
                 data.AddHistory(h);
                 // Locks the controls so the same question cannot be submitted again while it stays
                 // on screen.
-                Disable(false);
+                Enable(false);
             }
         }
 
